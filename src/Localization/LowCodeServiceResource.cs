@@ -1,0 +1,5 @@
+namespace IxvoLio.LowCodeService.Localization;
+
+public class LowCodeServiceResource
+{
+}

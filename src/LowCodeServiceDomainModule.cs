@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace IxvoLio.LowCodeService;
+
+public class LowCodeServiceDomainModule : AbpModule
+{
+}
